@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace XMLHierarchySample
+{
+	public partial class App : Application
+	{
+	}
+}
