@@ -117,12 +117,9 @@ namespace XMLHierarchySample
 			// Only the seven direct children of <parameters> become rows. The nested parameters
 			// inside <parametercollection> are not selected on their own.
 			xmlDataProvider.XPath = "MethodInformation/parameters/parameter";
-			IEnumerable<XmlNode> enumerable = xmlDataProvider.Data as IEnumerable<XmlNode>;
-			ObservableCollection<XmlNode> collection = new ObservableCollection<XmlNode>(enumerable);
-			IEnumerable<Parameter> p;
+			ObservableCollection<XmlNode> collection = new ObservableCollection<XmlNode>(xmlDataProvider.Data as IEnumerable<XmlNode>);
 			// Select is lazy, so each time the grid enumerates, it creates new Parameter objects.
-			p = collection.Select(n => new Parameter(n));
-			RadGridView1.ItemsSource = p;
+			RadGridView1.ItemsSource = collection.Select(n => new Parameter(n));
 		}
 	}
 
