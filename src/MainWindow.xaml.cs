@@ -108,12 +108,12 @@ namespace XMLHierarchySample
 		{
 			InitializeComponent();
 			XmlDataProvider xmlDataProvider = new XmlDataProvider();
-			XmlDocument x = new XmlDocument();
-			x.LoadXml(strXml);
+			XmlDocument xmlDocument = new XmlDocument();
+			xmlDocument.LoadXml(strXml);
 			// The query must run on this thread. If it ran in the background, Data could still be
 			// null on the next line, and the collection constructor would throw.
 			xmlDataProvider.IsAsynchronous = false;
-			xmlDataProvider.Document = x;
+			xmlDataProvider.Document = xmlDocument;
 			// Only the seven direct children of <parameters> become rows. The nested parameters
 			// inside <parametercollection> are not selected on their own.
 			xmlDataProvider.XPath = "MethodInformation/parameters/parameter";
