@@ -133,7 +133,7 @@ namespace XMLHierarchySample
 			this.nameValue = node.FirstChild.InnerText;
 			// LastChild is <value>, or <parametercollection> for nested entries. In that case
 			// InnerText joins all nested text. For additionalparametersin that gives
-			// "tablenamecolumnnameposting_groupcolumnnamevalueKL"-style concatenation: "tablename"
+			// "tablenamecolumnnameposting_groupcolumnvalueKL": "tablename"
 			// + "columnname" + "posting_group" + "columnvalue" + "KL".
 			this.valueValue = node.LastChild.InnerText;
 		}
